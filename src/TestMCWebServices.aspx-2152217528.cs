@@ -6,10 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using DevExpress.Data;
 using DevExpress.Web;
-using DevExpress.Web.Internal;
-using DevExpress.Xpo;
 using MyCourtsOnline;
     
     

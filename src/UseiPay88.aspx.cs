@@ -1,0 +1,6 @@
+namespace MyCourtsOnline
+{
+    public class UseiPay88 : System.Web.UI.Page
+    {
+    }
+}
