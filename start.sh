@@ -6,6 +6,7 @@ cd "$(dirname "$0")"
 here=$PWD
 PORT="${PORT:-8080}"
 dotnet build src/MyCourtsOnline.csproj -nologo -v q >&2
+{ echo "<appSettings>"; grep "127.0.0.1:8080" src/web.config | sed "s/127.0.0.1:8080/127.0.0.1:$PORT/"; echo "</appSettings>"; } > src/bin/Local.config
 
 run=$(mktemp -d)
 cat > "$run/nginx.conf" <<CONF
@@ -32,7 +33,7 @@ http {
 }
 CONF
 
-fastcgi-mono-server4 /applications=/:"$here/src" /socket=unix:"$run/fastcgi.sock" &
+fastcgi-mono-server4 /applications=/:"$here/src",/mcwebservices:"$here/stubs/MCWebServices" /socket=unix:"$run/fastcgi.sock" &
 fastcgi=$!
 nginx -c "$run/nginx.conf" &
 web=$!

@@ -22,8 +22,31 @@ namespace MyCourtsOnline
         protected Label Label6;
         protected Label Label10;
 
+        // Runs the web service test: every call in turn, each answer into its label. A call that
+        // fails puts its message in Label10 and leaves the labels after it as they were.
         protected void Button1_Click(object sender, EventArgs e)
         {
+            var services = new MCWebServices();
+            Label2.Text = "Testing the web services at " + services.Url;
+            try
+            {
+                Label1.Text = "Club name: " + services.GetClubName();
+                Label3.Text = "Login by email " + Accepted(services.ValidateUser(tbEmail.Text, tbPassword.Text));
+                Label4.Text = "Login by user name " + Accepted(services.ValidateUser(tbUserName.Text, tbPassword.Text));
+                string userName = services.GetUserName(tbEmail.Text);
+                Label5.Text = userName == "" ? "No user name is held for that email" : "User name held for that email: " + userName;
+                Label6.Text = userName == tbUserName.Text ? "The user name matches" : "The user name does not match";
+                Label10.Text = "Every web service call answered";
+            }
+            catch (Exception ex)
+            {
+                Label10.Text = ex.Message;
+            }
+        }
+
+        static string Accepted(bool accepted)
+        {
+            return accepted ? "accepted" : "not accepted";
         }
 
         protected void TextBox2_TextChanged(object sender, EventArgs e)
