@@ -32,5 +32,12 @@ namespace MyCourtsOnline
         {
             return (string)Invoke("GetUserName", new object[] { email })[0];
         }
+
+        // Confirms the new user waiting with that key and returns their user name, "" when none waits with it.
+        [SoapDocumentMethod("http://tempuri.org/ConfirmNewUser")]
+        public string ConfirmNewUser(string key)
+        {
+            return (string)Invoke("ConfirmNewUser", new object[] { key })[0];
+        }
     }
 }

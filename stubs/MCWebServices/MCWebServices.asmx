@@ -39,4 +39,18 @@ public class MCWebServices : WebService
         XElement user = User("Email", email);
         return user == null ? "" : (string)user.Attribute("UserName");
     }
+
+    // Confirms the user waiting with that key and returns their user name; "" when no user waits with it.
+    [WebMethod]
+    public string ConfirmNewUser(string key)
+    {
+        lock (Club)
+        {
+            XElement user = User("Key", key);
+            if (user == null || (bool)user.Attribute("Confirmed"))
+                return "";
+            user.SetAttributeValue("Confirmed", true);
+            return (string)user.Attribute("UserName");
+        }
+    }
 }
