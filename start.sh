@@ -33,7 +33,7 @@ http {
 }
 CONF
 
-fastcgi-mono-server4 /applications=/:"$here/src",/mcwebservices:"$here/stubs/MCWebServices" /socket=unix:"$run/fastcgi.sock" &
+fastcgi-mono-server4 /applications=/:"$here/src",/mcwebservices:"$here/stubs/MCWebServices",/ipay88:"$here/stubs/iPay88" /socket=unix:"$run/fastcgi.sock" &
 fastcgi=$!
 nginx -c "$run/nginx.conf" &
 web=$!
