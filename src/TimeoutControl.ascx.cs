@@ -1,5 +1,6 @@
 using DevExpress.Web;
 
+// The session-timeout warning control that the site's pages hold.
 public class TimeoutControl : System.Web.UI.UserControl
 {
     protected ASPxPopupControl TimeoutPopup;
