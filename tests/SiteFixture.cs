@@ -41,7 +41,9 @@ namespace MyCourtsOnline.Tests
                     if (NewClient().GetAsync("PayPalReturn.aspx").Result.StatusCode == HttpStatusCode.OK)
                         break;
                 }
-                catch (AggregateException) when (DateTime.Now < deadline && !site.HasExited) { }
+                catch (AggregateException) { }
+                if (DateTime.Now > deadline || site.HasExited)
+                    throw new InvalidOperationException("The site did not start: see tests/bin/site.log.");
                 Thread.Sleep(500);
             }
         }
