@@ -35,7 +35,7 @@ namespace MyCourtsOnline
                 Label4.Text = "Login by user name " + Accepted(services.ValidateUser(tbUserName.Text, tbPassword.Text));
                 string userName = services.GetUserName(tbEmail.Text);
                 Label5.Text = userName == "" ? "No user name is held for that email" : "User name held for that email: " + userName;
-                Label6.Text = userName == tbUserName.Text ? "The user name matches" : "The user name does not match";
+                Label6.Text = userName != "" && userName == tbUserName.Text ? "The user name matches" : "The user name does not match";
                 Label10.Text = "Every web service call answered";
             }
             catch (Exception ex)

@@ -46,6 +46,9 @@ namespace MyCourtsOnline.Tests
             Assert.Equal("Login by email not accepted", SiteFixture.Text(page, "Label3"));
             Assert.Equal("No user name is held for that email", SiteFixture.Text(page, "Label5"));
             Assert.Equal("The user name does not match", SiteFixture.Text(page, "Label6"));
+            // No user name held matches no user name, not even an empty one.
+            page = await Test("", "", "");
+            Assert.Equal("The user name does not match", SiteFixture.Text(page, "Label6"));
         }
     }
 }
