@@ -65,22 +65,19 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control2 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n");
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
             // The arguments are the control, a null, the start offset and length of the control's
             // markup in the .aspx file, and whether the control is a literal. For example, 131 and
             // 68 cover the doctype and html opening text.
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 131, 68, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 131, 68, true });
             return @__ctrl;
         }
         private static global::System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
-            // All three branches of the conditional are the same literal, and a literal is never
-            // null, so the type name passed on is always that string. The two false arguments ask
-            // GetType to return null rather than throw when the assembly or type is missing, and
-            // to match case exactly.
-            Type helpers = Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=15.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" != null ? "Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=15.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" : "Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=15.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            // The two false arguments ask GetType to return null rather than throw when the
+            // assembly or type is missing, and to match case exactly.
+            Type helpers = Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=15.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
             if ((helpers != null)) {
                 return helpers.GetMethod(helperName);
             }
@@ -104,12 +101,11 @@ using MyCourtsOnline;
 
             global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
 
-            global::System.Web.UI.HtmlControls.HtmlTitle @__control4 = @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTitle();
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTitle();
 
 
 
-            global::System.Web.UI.HtmlControls.HtmlTitle @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 223, 15, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 223, 15, false });
             return @__ctrl;
         }
         
@@ -118,13 +114,12 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control5 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t<style type=\"text/css\">\r\n\t\t.auto-style1 {\r\n\t\t\twidth: 100%;\r\n\t\t}\r\n\r\n\t\t.auto-style2 {\r\n\t\t\theight: 23px;\r\n\t\t}\r\n\t</style>\r\n");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t<style type=\"text/css\">\r\n\t\t.auto-style1 {\r\n\t\t\twidth: 100%;\r\n\t\t}\r\n\r\n\t\t.auto-style2 {\r\n\t\t\theight: 23px;\r\n\t\t}\r\n\t</style>\r\n");
 
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 238, 122, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 238, 122, true });
             return @__ctrl;
         }
         
@@ -137,7 +132,7 @@ using MyCourtsOnline;
 
             global::System.Web.UI.HtmlControls.HtmlHead @__ctrl;
 
-            global::System.Web.UI.HtmlControls.HtmlHead @__control3 = @__ctrl = new global::System.Web.UI.HtmlControls.HtmlHead("head");
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlHead("head");
 
 
             // The title is added empty. Any page title has to be set elsewhere, at run time.
@@ -152,8 +147,7 @@ using MyCourtsOnline;
             @__parser.AddParsedSubObject(@__ctrl2);
 
 
-            global::System.Web.UI.HtmlControls.HtmlHead @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 199, 168, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 199, 168, false });
             return @__ctrl;
         }
         
@@ -162,11 +156,10 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control6 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<body>\r\n\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n<body>\r\n\t");
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 367, 11, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 367, 11, true });
             return @__ctrl;
         }
         
@@ -175,7 +168,7 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control7 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t<div>\r\n\r\n\t\t\t<br/>\r\n\t\t\t<table class=\"auto-style1\">\r\n\t\t\t\t<tr>\r\n\t\t\t\t\t<td>\r\n\t\t\t\t\t\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t<div>\r\n\r\n\t\t\t<br/>\r\n\t\t\t<table class=\"auto-style1\">\r\n\t\t\t\t<tr>\r\n\t\t\t\t\t<td>\r\n\t\t\t\t\t\t");
 
 
 
@@ -183,8 +176,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 410, 82, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 410, 82, true });
             return @__ctrl;
         }
         
@@ -194,7 +186,7 @@ using MyCourtsOnline;
             global::System.Web.UI.WebControls.Label @__ctrl;
 
             #line 37 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.WebControls.Label @__control1 = @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
 
 
             #line default
@@ -222,8 +214,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.WebControls.Label @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 492, 72, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 492, 72, false });
             return @__ctrl;
         }
         
@@ -232,13 +223,12 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control8 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t\t<td>\r\n\r\n\t\t\t\t\t\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t\t<td>\r\n\r\n\t\t\t\t\t\t");
 
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 564, 33, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 564, 33, true });
             return @__ctrl;
         }
         
@@ -248,7 +238,7 @@ using MyCourtsOnline;
             global::System.Web.UI.WebControls.TextBox @__ctrl;
 
             #line 39 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.WebControls.TextBox @__control1 = @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
 
 
             #line default
@@ -268,8 +258,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.WebControls.TextBox @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 597, 55, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 597, 55, false });
             return @__ctrl;
         }
         
@@ -278,7 +267,7 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control9 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t</tr>\r\n\t\t\t\t<tr>\r\n\t\t\t\t\t<td>\r\n\t\t\t\t\t\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t</tr>\r\n\t\t\t\t<tr>\r\n\t\t\t\t\t<td>\r\n\t\t\t\t\t\t");
 
 
 
@@ -287,8 +276,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 652, 52, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 652, 52, true });
             return @__ctrl;
         }
         
@@ -298,7 +286,7 @@ using MyCourtsOnline;
             global::System.Web.UI.WebControls.Label @__ctrl;
 
             #line 45 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.WebControls.Label @__control1 = @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
 
 
             #line default
@@ -320,8 +308,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.WebControls.Label @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 704, 66, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 704, 66, false });
             return @__ctrl;
         }
         
@@ -330,13 +317,12 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control10 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t\t<td>\r\n\t\t\t\t\t\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t\t<td>\r\n\t\t\t\t\t\t");
 
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 770, 31, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 770, 31, true });
             return @__ctrl;
         }
         
@@ -346,7 +332,7 @@ using MyCourtsOnline;
             global::System.Web.UI.WebControls.TextBox @__ctrl;
 
             #line 47 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.WebControls.TextBox @__control1 = @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
 
 
             #line default
@@ -383,8 +369,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.WebControls.TextBox @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 801, 95, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 801, 95, false });
             return @__ctrl;
         }
         
@@ -393,7 +378,7 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control11 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t</tr>\r\n\t\t\t\t<tr>\r\n\t\t\t\t\t<td class=\"auto-style2\">\r\n\t\t\t\t\t\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t</tr>\r\n\t\t\t\t<tr>\r\n\t\t\t\t\t<td class=\"auto-style2\">\r\n\t\t\t\t\t\t");
 
 
 
@@ -401,8 +386,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 896, 72, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 896, 72, true });
             return @__ctrl;
         }
         
@@ -412,7 +396,7 @@ using MyCourtsOnline;
             global::System.Web.UI.WebControls.Label @__ctrl;
 
             #line 51 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.WebControls.Label @__control1 = @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
 
 
             #line default
@@ -434,8 +418,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.WebControls.Label @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 968, 66, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 968, 66, false });
             return @__ctrl;
         }
         
@@ -444,13 +427,12 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control12 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t\t<td class=\"auto-style2\">\r\n\t\t\t\t\t\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t\t<td class=\"auto-style2\">\r\n\t\t\t\t\t\t");
 
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1034, 51, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1034, 51, true });
             return @__ctrl;
         }
         
@@ -460,7 +442,7 @@ using MyCourtsOnline;
             global::System.Web.UI.WebControls.TextBox @__ctrl;
 
             #line 53 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.WebControls.TextBox @__control1 = @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
 
 
             #line default
@@ -480,8 +462,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.WebControls.TextBox @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1085, 58, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1085, 58, false });
             return @__ctrl;
         }
         
@@ -490,7 +471,7 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control13 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t</tr>\r\n\t\t\t</table>\r\n\t\t\t<br/>\r\n\t\t\t<br/>\r\n\t\t\t<br/>\r\n\t\t\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t</td>\r\n\t\t\t\t</tr>\r\n\t\t\t</table>\r\n\t\t\t<br/>\r\n\t\t\t<br/>\r\n\t\t\t<br/>\r\n\t\t\t");
 
 
 
@@ -499,8 +480,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1143, 71, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1143, 71, true });
             return @__ctrl;
         }
         
@@ -510,7 +490,7 @@ using MyCourtsOnline;
             global::System.Web.UI.WebControls.Button @__ctrl;
 
             #line 57 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.WebControls.Button @__control1 = @__ctrl = new global::System.Web.UI.WebControls.Button();
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
 
 
             #line default
@@ -549,8 +529,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.WebControls.Button @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1214, 77, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1214, 77, false });
             return @__ctrl;
         }
         
@@ -559,14 +538,13 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control14 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t\t<br/>\r\n\t\t\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t\t<br/>\r\n\t\t\t");
 
 
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1291, 25, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1291, 25, true });
             return @__ctrl;
         }
         
@@ -576,7 +554,7 @@ using MyCourtsOnline;
             global::System.Web.UI.WebControls.Label @__ctrl;
 
             #line 61 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.WebControls.Label @__control1 = @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
 
 
             #line default
@@ -600,8 +578,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.WebControls.Label @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1316, 63, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1316, 63, false });
             return @__ctrl;
         }
         
@@ -610,13 +587,12 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control15 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t\t");
 
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1379, 15, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1379, 15, true });
             return @__ctrl;
         }
         
@@ -626,7 +602,7 @@ using MyCourtsOnline;
             global::System.Web.UI.WebControls.Label @__ctrl;
 
             #line 63 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.WebControls.Label @__control1 = @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
 
 
             #line default
@@ -648,8 +624,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.WebControls.Label @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1394, 63, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1394, 63, false });
             return @__ctrl;
         }
         
@@ -658,13 +633,12 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control16 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t\t");
 
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1457, 15, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1457, 15, true });
             return @__ctrl;
         }
         
@@ -674,7 +648,7 @@ using MyCourtsOnline;
             global::System.Web.UI.WebControls.Label @__ctrl;
 
             #line 65 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.WebControls.Label @__control1 = @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
 
 
             #line default
@@ -696,8 +670,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.WebControls.Label @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1472, 63, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1472, 63, false });
             return @__ctrl;
         }
         
@@ -706,13 +679,12 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control17 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t\t");
 
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1535, 15, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1535, 15, true });
             return @__ctrl;
         }
         
@@ -722,7 +694,7 @@ using MyCourtsOnline;
             global::System.Web.UI.WebControls.Label @__ctrl;
 
             #line 67 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.WebControls.Label @__control1 = @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
 
 
             #line default
@@ -744,8 +716,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.WebControls.Label @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1550, 63, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1550, 63, false });
             return @__ctrl;
         }
         
@@ -754,13 +725,12 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control18 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t\t");
 
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1613, 15, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1613, 15, true });
             return @__ctrl;
         }
         
@@ -770,7 +740,7 @@ using MyCourtsOnline;
             global::System.Web.UI.WebControls.Label @__ctrl;
 
             #line 69 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.WebControls.Label @__control1 = @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
 
 
             #line default
@@ -792,8 +762,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.WebControls.Label @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1628, 63, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1628, 63, false });
             return @__ctrl;
         }
         
@@ -802,13 +771,12 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control19 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t\t");
 
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1691, 15, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1691, 15, true });
             return @__ctrl;
         }
         
@@ -818,7 +786,7 @@ using MyCourtsOnline;
             global::System.Web.UI.WebControls.Label @__ctrl;
 
             #line 71 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.WebControls.Label @__control1 = @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
 
 
             #line default
@@ -840,8 +808,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.WebControls.Label @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1706, 63, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1706, 63, false });
             return @__ctrl;
         }
         
@@ -850,13 +817,12 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control20 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t\t");
 
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1769, 15, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1769, 15, true });
             return @__ctrl;
         }
         
@@ -866,7 +832,7 @@ using MyCourtsOnline;
             global::System.Web.UI.WebControls.Label @__ctrl;
 
             #line 82 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.WebControls.Label @__control1 = @__ctrl = new global::System.Web.UI.WebControls.Label();
+            @__ctrl = new global::System.Web.UI.WebControls.Label();
 
 
             #line default
@@ -888,8 +854,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.WebControls.Label @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1784, 64, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1784, 64, false });
             return @__ctrl;
         }
         
@@ -898,7 +863,7 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control21 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t</div>\r\n\t");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br/>\r\n\t\t</div>\r\n\t");
 
 
 
@@ -906,8 +871,7 @@ using MyCourtsOnline;
 
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1848, 23, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1848, 23, true });
             return @__ctrl;
         }
         
@@ -923,7 +887,7 @@ using MyCourtsOnline;
             global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
 
             #line 34 "path_to_testmcwebservices.aspx"
-            global::System.Web.UI.HtmlControls.HtmlForm @__control1 = @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
 
 
             #line default
@@ -1055,10 +1019,9 @@ using MyCourtsOnline;
             @__parser.AddParsedSubObject(@__ctrl29);
 
 
-            global::System.Web.UI.HtmlControls.HtmlForm @__parser1 = @__ctrl;
             // The form spans 1500 characters of markup starting at offset 378. Its child entries
             // fall inside that range, from 410 up to 1848 + 23 = 1871.
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 378, 1500, false });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 378, 1500, false });
             return @__ctrl;
         }
         
@@ -1067,11 +1030,10 @@ using MyCourtsOnline;
 
             global::System.Web.UI.LiteralControl @__ctrl;
 
-            global::System.Web.UI.LiteralControl @__control22 = @__ctrl = new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>");
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>");
 
 
-            global::System.Web.UI.LiteralControl @__parser1 = @__ctrl;
-            __PageInspector_SetTraceData(new object[] { @__parser1, null, 1878, 18, true });
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1878, 18, true });
             return @__ctrl;
         }
         
