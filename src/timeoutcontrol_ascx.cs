@@ -15,8 +15,8 @@ namespace ASP {
         
         protected string QuotedTimeOutUrl {
             get {
-                return (((char)(34)) 
-                            + (this.ResolveClientUrl(this.TimeOutUrl).Replace("\"", "\\\"") + ((char)(34))));
+                return ('"' 
+                            + (this.ResolveClientUrl(this.TimeOutUrl).Replace("\"", "\\\"") + '"'));
             }
         }
         
@@ -102,11 +102,9 @@ namespace ASP {
             DevExpress.Web.ASPxButton @__ctrl;
             @__ctrl = new DevExpress.Web.ASPxButton();
             @__ctrl.TemplateControl = this;
-            System.Web.UI.WebControls.WebControl @__ctrl1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
-            DevExpress.Web.ASPxWebControl @__ctrl2 = @__ctrl;
-            @__ctrl2.ApplyStyleSheetThemeInternal();
-            @__ctrl1.ID = "OkButton";
+            @__ctrl.ApplyStyleSheetThemeInternal();
+            @__ctrl.ID = "OkButton";
             @__ctrl.AutoPostBack = false;
             @__ctrl.Text = "OK";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
@@ -164,14 +162,13 @@ namespace ASP {
             DevExpress.Web.PopupControlContentControl @__ctrl;
             @__ctrl = new DevExpress.Web.PopupControlContentControl();
             this.PopupControlContentControl1 = @__ctrl;
-            System.Web.UI.Control @__ctrl1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
-            @__ctrl1.ID = "PopupControlContentControl1";
+            @__ctrl.ID = "PopupControlContentControl1";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("SupportsDisabledAttribute", "True");
-            System.Web.UI.LiteralControl @__ctrl2;
-            @__ctrl2 = this.@__BuildControl__control8();
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control8();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(@__ctrl1);
             global::System.Diagnostics.Debug.Assert((@__ctrl != null));
             __PageInspector_SetTraceData(@__ctrl, null, 4794, 376, false);
             return @__ctrl;
@@ -181,16 +178,13 @@ namespace ASP {
         private void @__BuildControl__control7(DevExpress.Web.ContentControlCollection @__ctrl) {
             DevExpress.Web.PopupControlContentControl @__ctrl1;
             @__ctrl1 = this.@__BuildControlPopupControlContentControl1();
-            ((System.Web.UI.ControlCollection)(@__ctrl)).Add(@__ctrl1);
+            @__ctrl.Add(@__ctrl1);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control9(DevExpress.Web.PopupWindowStyle @__ctrl) {
-            System.Web.UI.WebControls.Style @__ctrl1 = @__ctrl;
-            System.Web.UI.WebControls.FontInfo @__ctrl2 = @__ctrl1.Font;
-            @__ctrl2.Bold = true;
-            DevExpress.Web.AppearanceStyleBase @__ctrl3 = ((DevExpress.Web.AppearanceStyleBase)(@__ctrl));
-            @__ctrl3.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
+            @__ctrl.Font.Bold = true;
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -198,13 +192,10 @@ namespace ASP {
             DevExpress.Web.ASPxPopupControl @__ctrl;
             @__ctrl = new DevExpress.Web.ASPxPopupControl();
             this.TimeoutPopup = @__ctrl;
-            System.Web.UI.WebControls.WebControl @__ctrl1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
-            DevExpress.Web.ASPxWebControl @__ctrl2 = @__ctrl;
-            @__ctrl2.ApplyStyleSheetThemeInternal();
+            @__ctrl.ApplyStyleSheetThemeInternal();
             @__ctrl.FooterTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control2));
-            System.Web.UI.WebControls.WebControl @__ctrl3 = @__ctrl1;
-            @__ctrl3.ID = "TimeoutPopup";
+            @__ctrl.ID = "TimeoutPopup";
             @__ctrl.ClientInstanceName = "ClientTimeoutPopup";
             @__ctrl.CloseAction = DevExpress.Web.CloseAction.None;
             @__ctrl.HeaderText = "MyCourts User Session Expiring";
@@ -232,11 +223,9 @@ namespace ASP {
             DevExpress.Web.ASPxGlobalEvents @__ctrl;
             @__ctrl = new DevExpress.Web.ASPxGlobalEvents();
             this.GlobalEvents = @__ctrl;
-            System.Web.UI.WebControls.WebControl @__ctrl1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
-            DevExpress.Web.ASPxWebControl @__ctrl2 = @__ctrl;
-            @__ctrl2.ApplyStyleSheetThemeInternal();
-            @__ctrl1.ID = "GlobalEvents";
+            @__ctrl.ApplyStyleSheetThemeInternal();
+            @__ctrl.ID = "GlobalEvents";
             this.@__BuildControl__control10(@__ctrl.ClientSideEvents);
             global::System.Diagnostics.Debug.Assert((@__ctrl != null));
             __PageInspector_SetTraceData(@__ctrl, null, 5806, 159, false);
@@ -248,11 +237,9 @@ namespace ASP {
             DevExpress.Web.ASPxCallback @__ctrl;
             @__ctrl = new DevExpress.Web.ASPxCallback();
             this.KeepAliveHelper = @__ctrl;
-            System.Web.UI.WebControls.WebControl @__ctrl1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
-            DevExpress.Web.ASPxWebControl @__ctrl2 = @__ctrl;
-            @__ctrl2.ApplyStyleSheetThemeInternal();
-            @__ctrl1.ID = "KeepAliveHelper";
+            @__ctrl.ApplyStyleSheetThemeInternal();
+            @__ctrl.ID = "KeepAliveHelper";
             @__ctrl.ClientInstanceName = "ClientKeepAliveHelper";
             global::System.Diagnostics.Debug.Assert((@__ctrl != null));
             __PageInspector_SetTraceData(@__ctrl, null, 5969, 120, false);
