@@ -305,9 +305,9 @@ namespace ASP {
             // placeholder.
             this.memo1 = __ctrl;
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((global::DevExpress.Web.ASPxWebControl)(__ctrl)).ApplyStyleSheetThemeInternal();
+            __ctrl.ApplyStyleSheetThemeInternal();
             
             __ctrl.ID = "memo1";
             
@@ -321,9 +321,9 @@ namespace ASP {
             
             __ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Percentage);
             
-            ((DevExpress.Web.ASPxEditBase)(__ctrl)).ReadOnly = true;
+            __ctrl.ReadOnly = true;
             
-            ((DevExpress.Web.ASPxWebControl)(__ctrl)).Theme = "Aqua";
+            __ctrl.Theme = "Aqua";
             
             object[] parameters73;
             parameters73 = new object[5];
@@ -386,9 +386,9 @@ namespace ASP {
             
             this.btnContinue = __ctrl;
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((global::DevExpress.Web.ASPxWebControl)(__ctrl)).ApplyStyleSheetThemeInternal();
+            __ctrl.ApplyStyleSheetThemeInternal();
             
             __ctrl.ID = "btnContinue";
             
@@ -446,7 +446,7 @@ namespace ASP {
             global::DevExpress.Web.PanelContent __ctrl;
             @__ctrl = new global::DevExpress.Web.PanelContent();
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             
             // The children are added in markup order: the table opening, the memo, the middle row,
             // the button, and the table closing. The literals carry the unbalanced HTML tags, so
@@ -508,9 +508,9 @@ namespace ASP {
             
             this.roundPanel1 = __ctrl;
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((global::DevExpress.Web.ASPxWebControl)(__ctrl)).ApplyStyleSheetThemeInternal();
+            __ctrl.ApplyStyleSheetThemeInternal();
             
             __ctrl.ID = "roundPanel1";
             
@@ -519,10 +519,10 @@ namespace ASP {
             
             __ctrl.Width = new System.Web.UI.WebControls.Unit(400D, System.Web.UI.WebControls.UnitType.Pixel);
             
-            ((DevExpress.Web.ASPxWebControl)(__ctrl)).Theme = "Aqua";
+            __ctrl.Theme = "Aqua";
             
             // The single PanelContent holds all of the panel's inner controls.
-            this.__BuildControl__control9(((DevExpress.Web.ASPxPanelContainerBase)(__ctrl)).PanelCollection);
+            this.__BuildControl__control9(__ctrl.PanelCollection);
             
             object[] parameters33;
             parameters33 = new object[5];

@@ -260,9 +260,9 @@ namespace ASP {
             
             this.ASPxLabel1 = __ctrl;
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((global::DevExpress.Web.ASPxWebControl)(__ctrl)).ApplyStyleSheetThemeInternal();
+            __ctrl.ApplyStyleSheetThemeInternal();
             
             __ctrl.ID = "ASPxLabel1";
             
@@ -333,9 +333,9 @@ namespace ASP {
             
             this.ASPxButtonCloseWindow = __ctrl;
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((global::DevExpress.Web.ASPxWebControl)(__ctrl)).ApplyStyleSheetThemeInternal();
+            __ctrl.ApplyStyleSheetThemeInternal();
             
             __ctrl.ID = "ASPxButtonCloseWindow";
             
@@ -401,7 +401,7 @@ namespace ASP {
             global::DevExpress.Web.PanelContent __ctrl;
             @__ctrl = new global::DevExpress.Web.PanelContent();
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             
             System.Web.UI.IParserAccessor __parser;
             global::System.Web.UI.LiteralControl __ctrl1;
@@ -460,9 +460,9 @@ namespace ASP {
             
             this.ASPxRoundPanel1 = __ctrl;
             
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             
-            ((global::DevExpress.Web.ASPxWebControl)(__ctrl)).ApplyStyleSheetThemeInternal();
+            __ctrl.ApplyStyleSheetThemeInternal();
             
             __ctrl.ID = "ASPxRoundPanel1";
             
@@ -474,7 +474,7 @@ namespace ASP {
             // row.
             this.__BuildControl__control8(__ctrl.HeaderStyle);
             
-            this.__BuildControl__control9(((DevExpress.Web.ASPxPanelContainerBase)(__ctrl)).PanelCollection);
+            this.__BuildControl__control9(__ctrl.PanelCollection);
             
             object[] parameters35;
             parameters35 = new object[5];
